@@ -37,7 +37,7 @@ namespace ch.fenrero.Jimer {
                 } catch {
                     // don't care
                 }
-                String content = client.DownloadString( CHECK_URL );
+                String content = client.DownloadString( Settings.Default.UpdateCheckUrl );
                 AvailableUpdateInformation info = (AvailableUpdateInformation)SimpleSerializer.XmlToObject( content, typeof( AvailableUpdateInformation ) );
 
                 // GetCallingAssembly gives the assembly of the method that called this one, so the

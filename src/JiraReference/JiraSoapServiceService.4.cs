@@ -18,7 +18,7 @@ namespace ch.fenrero.Jimer.JiraReference
         public RemoteWorklog addWorklogAndAutoAdjustRemainingEstimate(string in0, string in1, RemoteWorklog in2) {
             // Arguments go on the wire in array order, under the parameter names in0, in1 and in2.
             // Renaming or reordering the parameters changes the request the server receives.
-            object[] results = this.Invoke("addWorklogAndAutoAdjustRemainingEstimate", new object[] {
+            object[] results = this.InvokeInternal("addWorklogAndAutoAdjustRemainingEstimate", new object[] {
                         in0,
                         in1,
                         in2});
@@ -74,7 +74,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("addWorklogAndRetainRemainingEstimateReturn")]
         public RemoteWorklog addWorklogAndRetainRemainingEstimate(string in0, string in1, RemoteWorklog in2) {
-            object[] results = this.Invoke("addWorklogAndRetainRemainingEstimate", new object[] {
+            object[] results = this.InvokeInternal("addWorklogAndRetainRemainingEstimate", new object[] {
                         in0,
                         in1,
                         in2});
@@ -111,7 +111,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteWorklogAndAutoAdjustRemainingEstimate(string in0, string in1) {
             // The result array is ignored because the operation has no return part.
-            this.Invoke("deleteWorklogAndAutoAdjustRemainingEstimate", new object[] {
+            this.InvokeInternal("deleteWorklogAndAutoAdjustRemainingEstimate", new object[] {
                         in0,
                         in1});
         }
@@ -143,7 +143,7 @@ namespace ch.fenrero.Jimer.JiraReference
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteWorklogAndRetainRemainingEstimate(string in0, string in1) {
-            this.Invoke("deleteWorklogAndRetainRemainingEstimate", new object[] {
+            this.InvokeInternal("deleteWorklogAndRetainRemainingEstimate", new object[] {
                         in0,
                         in1});
         }
@@ -175,7 +175,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteWorklogWithNewRemainingEstimate(string in0, string in1, string in2) {
             // Argument order must stay in0, in1, in2, matching the parameter list.
-            this.Invoke("deleteWorklogWithNewRemainingEstimate", new object[] {
+            this.InvokeInternal("deleteWorklogWithNewRemainingEstimate", new object[] {
                         in0,
                         in1,
                         in2});
@@ -208,7 +208,7 @@ namespace ch.fenrero.Jimer.JiraReference
         /// </summary>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void updateWorklogAndAutoAdjustRemainingEstimate(string in0, RemoteWorklog in1) {
-            this.Invoke("updateWorklogAndAutoAdjustRemainingEstimate", new object[] {
+            this.InvokeInternal("updateWorklogAndAutoAdjustRemainingEstimate", new object[] {
                         in0,
                         in1});
         }
@@ -238,7 +238,7 @@ namespace ch.fenrero.Jimer.JiraReference
         /// </summary>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void updateWorklogAndRetainRemainingEstimate(string in0, RemoteWorklog in1) {
-            this.Invoke("updateWorklogAndRetainRemainingEstimate", new object[] {
+            this.InvokeInternal("updateWorklogAndRetainRemainingEstimate", new object[] {
                         in0,
                         in1});
         }
@@ -270,7 +270,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void updateWorklogWithNewRemainingEstimate(string in0, RemoteWorklog in1, string in2) {
             // Order matters: in0, then the worklog, then the string, matching the parameter list.
-            this.Invoke("updateWorklogWithNewRemainingEstimate", new object[] {
+            this.InvokeInternal("updateWorklogWithNewRemainingEstimate", new object[] {
                         in0,
                         in1,
                         in2});
@@ -304,7 +304,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getWorklogsReturn")]
         public RemoteWorklog[] getWorklogs(string in0, string in1) {
-            object[] results = this.Invoke("getWorklogs", new object[] {
+            object[] results = this.InvokeInternal("getWorklogs", new object[] {
                         in0,
                         in1});
             // The cast needs the reply part to deserialize as a worklog array.
@@ -337,7 +337,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("hasPermissionToCreateWorklogReturn")]
         public bool hasPermissionToCreateWorklog(string in0, string in1) {
-            object[] results = this.Invoke("hasPermissionToCreateWorklog", new object[] {
+            object[] results = this.InvokeInternal("hasPermissionToCreateWorklog", new object[] {
                         in0,
                         in1});
             // Unboxing to bool needs a value in the reply. An absent or nil return element cannot
@@ -370,7 +370,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("hasPermissionToDeleteWorklogReturn")]
         public bool hasPermissionToDeleteWorklog(string in0, string in1) {
-            object[] results = this.Invoke("hasPermissionToDeleteWorklog", new object[] {
+            object[] results = this.InvokeInternal("hasPermissionToDeleteWorklog", new object[] {
                         in0,
                         in1});
             return ((bool)(results[0]));
@@ -399,7 +399,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("hasPermissionToUpdateWorklogReturn")]
         public bool hasPermissionToUpdateWorklog(string in0, string in1) {
-            object[] results = this.Invoke("hasPermissionToUpdateWorklog", new object[] {
+            object[] results = this.InvokeInternal("hasPermissionToUpdateWorklog", new object[] {
                         in0,
                         in1});
             return ((bool)(results[0]));
@@ -431,7 +431,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getResolutionDateByKeyReturn")]
         public System.DateTime getResolutionDateByKey(string in0, string in1) {
-            object[] results = this.Invoke("getResolutionDateByKey", new object[] {
+            object[] results = this.InvokeInternal("getResolutionDateByKey", new object[] {
                         in0,
                         in1});
             // DateTime is a value type, so a missing date in the reply cannot come back as null.
@@ -466,7 +466,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [return: System.Xml.Serialization.SoapElementAttribute("getResolutionDateByIdReturn")]
         public System.DateTime getResolutionDateById(string in0, long in1) {
             // The long is boxed into the argument array and serialized with its numeric type.
-            object[] results = this.Invoke("getResolutionDateById", new object[] {
+            object[] results = this.InvokeInternal("getResolutionDateById", new object[] {
                         in0,
                         in1});
             // As with the key variant, a missing date cannot be returned as null.
@@ -501,7 +501,7 @@ namespace ch.fenrero.Jimer.JiraReference
         public RemoteScheme[] getNotificationSchemes(string in0) {
             // A one-element array is still needed, because Invoke always takes an array of
             // arguments.
-            object[] results = this.Invoke("getNotificationSchemes", new object[] {
+            object[] results = this.InvokeInternal("getNotificationSchemes", new object[] {
                         in0});
             // The result may be an empty array or null when no schemes come back.
             return ((RemoteScheme[])(results[0]));
@@ -533,7 +533,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getPermissionSchemesReturn")]
         public RemotePermissionScheme[] getPermissionSchemes(string in0) {
-            object[] results = this.Invoke("getPermissionSchemes", new object[] {
+            object[] results = this.InvokeInternal("getPermissionSchemes", new object[] {
                         in0});
             // The cast needs the reply to deserialize as permission scheme objects, not as plain
             // schemes.
@@ -566,7 +566,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("createPermissionSchemeReturn")]
         public RemotePermissionScheme createPermissionScheme(string in0, string in1, string in2) {
-            object[] results = this.Invoke("createPermissionScheme", new object[] {
+            object[] results = this.InvokeInternal("createPermissionScheme", new object[] {
                         in0,
                         in1,
                         in2});
@@ -602,7 +602,7 @@ namespace ch.fenrero.Jimer.JiraReference
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deletePermissionScheme(string in0, string in1) {
             // The operation has no return part, so the result array is ignored.
-            this.Invoke("deletePermissionScheme", new object[] {
+            this.InvokeInternal("deletePermissionScheme", new object[] {
                         in0,
                         in1});
         }

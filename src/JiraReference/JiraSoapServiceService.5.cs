@@ -6,16 +6,6 @@ namespace ch.fenrero.Jimer.JiraReference {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemotePermissionMapping))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteRoleActor))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteFieldValue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteCustomFieldValue))]
     public partial class JiraSoapServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void deletePermissionSchemeAsync(string in0, string in1) {
             this.deletePermissionSchemeAsync(in0, in1, null);
@@ -39,7 +29,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("addPermissionToReturn")]
         public RemotePermissionScheme addPermissionTo(string in0, RemotePermissionScheme in1, RemotePermission in2, RemoteEntity in3) {
-            object[] results = this.Invoke("addPermissionTo", new object[] {
+            object[] results = this.InvokeInternal("addPermissionTo", new object[] {
                         in0,
                         in1,
                         in2,
@@ -72,7 +62,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("deletePermissionFromReturn")]
         public RemotePermissionScheme deletePermissionFrom(string in0, RemotePermissionScheme in1, RemotePermission in2, RemoteEntity in3) {
-            object[] results = this.Invoke("deletePermissionFrom", new object[] {
+            object[] results = this.InvokeInternal("deletePermissionFrom", new object[] {
                         in0,
                         in1,
                         in2,
@@ -105,7 +95,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssueCountForFilterReturn")]
         public long getIssueCountForFilter(string in0, string in1) {
-            object[] results = this.Invoke("getIssueCountForFilter", new object[] {
+            object[] results = this.InvokeInternal("getIssueCountForFilter", new object[] {
                         in0,
                         in1});
             return ((long)(results[0]));
@@ -134,7 +124,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromTextSearchReturn")]
         public RemoteIssue[] getIssuesFromTextSearch(string in0, string in1) {
-            object[] results = this.Invoke("getIssuesFromTextSearch", new object[] {
+            object[] results = this.InvokeInternal("getIssuesFromTextSearch", new object[] {
                         in0,
                         in1});
             return ((RemoteIssue[])(results[0]));
@@ -163,7 +153,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromTextSearchWithProjectReturn")]
         public RemoteIssue[] getIssuesFromTextSearchWithProject(string in0, string[] in1, string in2, int in3) {
-            object[] results = this.Invoke("getIssuesFromTextSearchWithProject", new object[] {
+            object[] results = this.InvokeInternal("getIssuesFromTextSearchWithProject", new object[] {
                         in0,
                         in1,
                         in2,
@@ -196,7 +186,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromJqlSearchReturn")]
         public RemoteIssue[] getIssuesFromJqlSearch(string in0, string in1, int in2) {
-            object[] results = this.Invoke("getIssuesFromJqlSearch", new object[] {
+            object[] results = this.InvokeInternal("getIssuesFromJqlSearch", new object[] {
                         in0,
                         in1,
                         in2});
@@ -226,7 +216,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void setUserPassword(string in0, RemoteUser in1, string in2) {
-            this.Invoke("setUserPassword", new object[] {
+            this.InvokeInternal("setUserPassword", new object[] {
                         in0,
                         in1,
                         in2});
@@ -255,7 +245,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteUser(string in0, string in1) {
-            this.Invoke("deleteUser", new object[] {
+            this.InvokeInternal("deleteUser", new object[] {
                         in0,
                         in1});
         }
@@ -283,7 +273,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("addBase64EncodedAttachmentsToIssueReturn")]
         public bool addBase64EncodedAttachmentsToIssue(string in0, string in1, string[] in2, string[] in3) {
-            object[] results = this.Invoke("addBase64EncodedAttachmentsToIssue", new object[] {
+            object[] results = this.InvokeInternal("addBase64EncodedAttachmentsToIssue", new object[] {
                         in0,
                         in1,
                         in2,
@@ -316,7 +306,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("createProjectFromObjectReturn")]
         public RemoteProject createProjectFromObject(string in0, RemoteProject in1) {
-            object[] results = this.Invoke("createProjectFromObject", new object[] {
+            object[] results = this.InvokeInternal("createProjectFromObject", new object[] {
                         in0,
                         in1});
             return ((RemoteProject)(results[0]));
@@ -345,7 +335,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getSecuritySchemesReturn")]
         public RemoteScheme[] getSecuritySchemes(string in0) {
-            object[] results = this.Invoke("getSecuritySchemes", new object[] {
+            object[] results = this.InvokeInternal("getSecuritySchemes", new object[] {
                         in0});
             return ((RemoteScheme[])(results[0]));
         }
@@ -372,7 +362,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromFilterReturn")]
         public RemoteIssue[] getIssuesFromFilter(string in0, string in1) {
-            object[] results = this.Invoke("getIssuesFromFilter", new object[] {
+            object[] results = this.InvokeInternal("getIssuesFromFilter", new object[] {
                         in0,
                         in1});
             return ((RemoteIssue[])(results[0]));
@@ -401,7 +391,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromFilterWithLimitReturn")]
         public RemoteIssue[] getIssuesFromFilterWithLimit(string in0, string in1, int in2, int in3) {
-            object[] results = this.Invoke("getIssuesFromFilterWithLimit", new object[] {
+            object[] results = this.InvokeInternal("getIssuesFromFilterWithLimit", new object[] {
                         in0,
                         in1,
                         in2,
@@ -434,7 +424,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssuesFromTextSearchWithLimitReturn")]
         public RemoteIssue[] getIssuesFromTextSearchWithLimit(string in0, string in1, int in2, int in3) {
-            object[] results = this.Invoke("getIssuesFromTextSearchWithLimit", new object[] {
+            object[] results = this.InvokeInternal("getIssuesFromTextSearchWithLimit", new object[] {
                         in0,
                         in1,
                         in2,
@@ -466,7 +456,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void setNewProjectAvatar(string in0, string in1, string in2, string in3) {
-            this.Invoke("setNewProjectAvatar", new object[] {
+            this.InvokeInternal("setNewProjectAvatar", new object[] {
                         in0,
                         in1,
                         in2,
@@ -497,7 +487,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteGroup(string in0, string in1, string in2) {
-            this.Invoke("deleteGroup", new object[] {
+            this.InvokeInternal("deleteGroup", new object[] {
                         in0,
                         in1,
                         in2});
@@ -527,7 +517,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getProjectsNoSchemesReturn")]
         public RemoteProject[] getProjectsNoSchemes(string in0) {
-            object[] results = this.Invoke("getProjectsNoSchemes", new object[] {
+            object[] results = this.InvokeInternal("getProjectsNoSchemes", new object[] {
                         in0});
             return ((RemoteProject[])(results[0]));
         }

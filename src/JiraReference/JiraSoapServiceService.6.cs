@@ -6,15 +6,6 @@ namespace ch.fenrero.Jimer.JiraReference {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteRoleActor))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteFieldValue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteCustomFieldValue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemotePermissionMapping))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
     public partial class JiraSoapServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnupdateGroupOperationCompleted(object arg) {
             if ((this.updateGroupCompleted != null)) {
@@ -25,7 +16,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void addUserToGroup(string in0, RemoteGroup in1, RemoteUser in2) {
-            this.Invoke("addUserToGroup", new object[] {
+            this.InvokeInternal("addUserToGroup", new object[] {
                         in0,
                         in1,
                         in2});
@@ -54,7 +45,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void removeUserFromGroup(string in0, RemoteGroup in1, RemoteUser in2) {
-            this.Invoke("removeUserFromGroup", new object[] {
+            this.InvokeInternal("removeUserFromGroup", new object[] {
                         in0,
                         in1,
                         in2});
@@ -84,7 +75,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("updateIssueReturn")]
         public RemoteIssue updateIssue(string in0, string in1, RemoteFieldValue[] in2) {
-            object[] results = this.Invoke("updateIssue", new object[] {
+            object[] results = this.InvokeInternal("updateIssue", new object[] {
                         in0,
                         in1,
                         in2});
@@ -114,7 +105,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteIssue(string in0, string in1) {
-            this.Invoke("deleteIssue", new object[] {
+            this.InvokeInternal("deleteIssue", new object[] {
                         in0,
                         in1});
         }
@@ -142,7 +133,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getAvailableActionsReturn")]
         public RemoteNamedObject[] getAvailableActions(string in0, string in1) {
-            object[] results = this.Invoke("getAvailableActions", new object[] {
+            object[] results = this.InvokeInternal("getAvailableActions", new object[] {
                         in0,
                         in1});
             return ((RemoteNamedObject[])(results[0]));
@@ -171,7 +162,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getSecurityLevelReturn")]
         public RemoteSecurityLevel getSecurityLevel(string in0, string in1) {
-            object[] results = this.Invoke("getSecurityLevel", new object[] {
+            object[] results = this.InvokeInternal("getSecurityLevel", new object[] {
                         in0,
                         in1});
             return ((RemoteSecurityLevel)(results[0]));
@@ -200,7 +191,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("updateProjectReturn")]
         public RemoteProject updateProject(string in0, RemoteProject in1) {
-            object[] results = this.Invoke("updateProject", new object[] {
+            object[] results = this.InvokeInternal("updateProject", new object[] {
                         in0,
                         in1});
             return ((RemoteProject)(results[0]));
@@ -229,7 +220,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("createProjectReturn")]
         public RemoteProject createProject(string in0, string in1, string in2, string in3, string in4, string in5, RemotePermissionScheme in6, RemoteScheme in7, RemoteScheme in8) {
-            object[] results = this.Invoke("createProject", new object[] {
+            object[] results = this.InvokeInternal("createProject", new object[] {
                         in0,
                         in1,
                         in2,
@@ -272,7 +263,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getProjectByKeyReturn")]
         public RemoteProject getProjectByKey(string in0, string in1) {
-            object[] results = this.Invoke("getProjectByKey", new object[] {
+            object[] results = this.InvokeInternal("getProjectByKey", new object[] {
                         in0,
                         in1});
             return ((RemoteProject)(results[0]));
@@ -300,7 +291,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void removeAllRoleActorsByProject(string in0, RemoteProject in1) {
-            this.Invoke("removeAllRoleActorsByProject", new object[] {
+            this.InvokeInternal("removeAllRoleActorsByProject", new object[] {
                         in0,
                         in1});
         }
@@ -328,7 +319,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getResolutionsReturn")]
         public RemoteResolution[] getResolutions(string in0) {
-            object[] results = this.Invoke("getResolutions", new object[] {
+            object[] results = this.InvokeInternal("getResolutions", new object[] {
                         in0});
             return ((RemoteResolution[])(results[0]));
         }
@@ -355,7 +346,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssueTypesReturn")]
         public RemoteIssueType[] getIssueTypes(string in0) {
-            object[] results = this.Invoke("getIssueTypes", new object[] {
+            object[] results = this.InvokeInternal("getIssueTypes", new object[] {
                         in0});
             return ((RemoteIssueType[])(results[0]));
         }
@@ -382,7 +373,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getSubTaskIssueTypesReturn")]
         public RemoteIssueType[] getSubTaskIssueTypes(string in0) {
-            object[] results = this.Invoke("getSubTaskIssueTypes", new object[] {
+            object[] results = this.InvokeInternal("getSubTaskIssueTypes", new object[] {
                         in0});
             return ((RemoteIssueType[])(results[0]));
         }
@@ -409,7 +400,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getStatusesReturn")]
         public RemoteStatus[] getStatuses(string in0) {
-            object[] results = this.Invoke("getStatuses", new object[] {
+            object[] results = this.InvokeInternal("getStatuses", new object[] {
                         in0});
             return ((RemoteStatus[])(results[0]));
         }
@@ -436,7 +427,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getPrioritiesReturn")]
         public RemotePriority[] getPriorities(string in0) {
-            object[] results = this.Invoke("getPriorities", new object[] {
+            object[] results = this.InvokeInternal("getPriorities", new object[] {
                         in0});
             return ((RemotePriority[])(results[0]));
         }
@@ -463,7 +454,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getIssueTypesForProjectReturn")]
         public RemoteIssueType[] getIssueTypesForProject(string in0, string in1) {
-            object[] results = this.Invoke("getIssueTypesForProject", new object[] {
+            object[] results = this.InvokeInternal("getIssueTypesForProject", new object[] {
                         in0,
                         in1});
             return ((RemoteIssueType[])(results[0]));
@@ -491,7 +482,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void removeAllRoleActorsByNameAndType(string in0, string in1, string in2) {
-            this.Invoke("removeAllRoleActorsByNameAndType", new object[] {
+            this.InvokeInternal("removeAllRoleActorsByNameAndType", new object[] {
                         in0,
                         in1,
                         in2});
@@ -521,7 +512,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getProjectRolesReturn")]
         public RemoteProjectRole[] getProjectRoles(string in0) {
-            object[] results = this.Invoke("getProjectRoles", new object[] {
+            object[] results = this.InvokeInternal("getProjectRoles", new object[] {
                         in0});
             return ((RemoteProjectRole[])(results[0]));
         }
@@ -547,7 +538,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void addDefaultActorsToProjectRole(string in0, string[] in1, RemoteProjectRole in2, string in3) {
-            this.Invoke("addDefaultActorsToProjectRole", new object[] {
+            this.InvokeInternal("addDefaultActorsToProjectRole", new object[] {
                         in0,
                         in1,
                         in2,

@@ -47,7 +47,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteProjectRole getProjectRole(string in0, long in1) {
             // The object array must list the arguments in the same order as the method signature,
             // because RPC style binds them by position.
-            object[] results = this.Invoke("getProjectRole", new object[] {
+            object[] results = this.InvokeInternal("getProjectRole", new object[] {
                         in0,
                         in1});
             // Invoke returns the reply's values in order, with the return value first, so index 0
@@ -98,7 +98,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteProjectRoleActors getProjectRoleActors(string in0, RemoteProjectRole in1, RemoteProject in2) {
             // The role and the project go into the request as the second and third arguments,
             // after the leading string.
-            object[] results = this.Invoke("getProjectRoleActors", new object[] {
+            object[] results = this.InvokeInternal("getProjectRoleActors", new object[] {
                         in0,
                         in1,
                         in2});
@@ -133,7 +133,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteRoleActors getDefaultRoleActors(string in0, RemoteProjectRole in1) {
             // The reply is cast to RemoteRoleActors, not RemoteProjectRoleActors, because the
             // response type of this operation differs from the one for getProjectRoleActors.
-            object[] results = this.Invoke("getDefaultRoleActors", new object[] {
+            object[] results = this.InvokeInternal("getDefaultRoleActors", new object[] {
                         in0,
                         in1});
             return ((RemoteRoleActors)(results[0]));
@@ -167,7 +167,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public void deleteProjectRole(string in0, RemoteProjectRole in1, bool in2) {
             // The boolean is sent as the third positional argument. Swapping the order here would
             // change what the server receives.
-            this.Invoke("deleteProjectRole", new object[] {
+            this.InvokeInternal("deleteProjectRole", new object[] {
                         in0,
                         in1,
                         in2});
@@ -200,7 +200,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public void updateProjectRole(string in0, RemoteProjectRole in1) {
             // Any SOAP fault from the server comes back as an exception from Invoke, because the
             // void result is not returned.
-            this.Invoke("updateProjectRole", new object[] {
+            this.InvokeInternal("updateProjectRole", new object[] {
                         in0,
                         in1});
         }
@@ -228,7 +228,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getAssociatedPermissionSchemesReturn")]
         public RemoteScheme[] getAssociatedPermissionSchemes(string in0, RemoteProjectRole in1) {
-            object[] results = this.Invoke("getAssociatedPermissionSchemes", new object[] {
+            object[] results = this.InvokeInternal("getAssociatedPermissionSchemes", new object[] {
                         in0,
                         in1});
             // The array may come back null or empty, depending on the server. Callers should
@@ -261,7 +261,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("getAssociatedNotificationSchemesReturn")]
         public RemoteScheme[] getAssociatedNotificationSchemes(string in0, RemoteProjectRole in1) {
-            object[] results = this.Invoke("getAssociatedNotificationSchemes", new object[] {
+            object[] results = this.InvokeInternal("getAssociatedNotificationSchemes", new object[] {
                         in0,
                         in1});
             // This behaves the same as the permission-scheme lookup. Only the operation name and
@@ -294,7 +294,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteProjectRole createProjectRole(string in0, RemoteProjectRole in1) {
             // The role that comes back is a separate object from the one passed in as in1. Read
             // any values the server assigns from the returned role.
-            object[] results = this.Invoke("createProjectRole", new object[] {
+            object[] results = this.InvokeInternal("createProjectRole", new object[] {
                         in0,
                         in1});
             return ((RemoteProjectRole)(results[0]));
@@ -327,7 +327,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         [return: System.Xml.Serialization.SoapElementAttribute("isProjectRoleNameUniqueReturn")]
         public bool isProjectRoleNameUnique(string in0, string in1) {
-            object[] results = this.Invoke("isProjectRoleNameUnique", new object[] {
+            object[] results = this.InvokeInternal("isProjectRoleNameUnique", new object[] {
                         in0,
                         in1});
             // Unboxing to bool throws if the reply carries no value, so callers get an exception
@@ -359,7 +359,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public void addActorsToProjectRole(string in0, string[] in1, RemoteProjectRole in2, RemoteProject in3, string in4) {
             // The string array travels as one SOAP array argument. Its position among the five
             // arguments must stay second.
-            this.Invoke("addActorsToProjectRole", new object[] {
+            this.InvokeInternal("addActorsToProjectRole", new object[] {
                         in0,
                         in1,
                         in2,
@@ -396,7 +396,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public void removeActorsFromProjectRole(string in0, string[] in1, RemoteProjectRole in2, RemoteProject in3, string in4) {
             // This mirrors addActorsToProjectRole with the same argument layout. Keep both in step
             // if one of them changes.
-            this.Invoke("removeActorsFromProjectRole", new object[] {
+            this.InvokeInternal("removeActorsFromProjectRole", new object[] {
                         in0,
                         in1,
                         in2,
@@ -431,7 +431,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public void removeDefaultActorsFromProjectRole(string in0, string[] in1, RemoteProjectRole in2, string in3) {
             // The default-actor variant takes no project, so it has four arguments instead of
             // five.
-            this.Invoke("removeDefaultActorsFromProjectRole", new object[] {
+            this.InvokeInternal("removeDefaultActorsFromProjectRole", new object[] {
                         in0,
                         in1,
                         in2,
@@ -463,7 +463,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void deleteProject(string in0, string in1) {
             // This has no return value. Success shows only as the absence of an exception.
-            this.Invoke("deleteProject", new object[] {
+            this.InvokeInternal("deleteProject", new object[] {
                         in0,
                         in1});
         }
@@ -500,7 +500,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteProject getProjectById(string in0, long in1) {
             // The long identifier goes over the wire as a 64-bit integer, as the RPC encoding
             // requires.
-            object[] results = this.Invoke("getProjectById", new object[] {
+            object[] results = this.InvokeInternal("getProjectById", new object[] {
                         in0,
                         in1});
             return ((RemoteProject)(results[0]));
@@ -531,7 +531,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteVersion[] getVersions(string in0, string in1) {
             // The result is an array. A null element in it, or a null array, is passed to the
             // caller as it is.
-            object[] results = this.Invoke("getVersions", new object[] {
+            object[] results = this.InvokeInternal("getVersions", new object[] {
                         in0,
                         in1});
             return ((RemoteVersion[])(results[0]));
@@ -562,7 +562,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         public RemoteComment[] getComments(string in0, string in1) {
             // The result is cast without copying, so the caller gets the deserialized array
             // itself.
-            object[] results = this.Invoke("getComments", new object[] {
+            object[] results = this.InvokeInternal("getComments", new object[] {
                         in0,
                         in1});
             return ((RemoteComment[])(results[0]));
@@ -592,7 +592,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [return: System.Xml.Serialization.SoapElementAttribute("getFavouriteFiltersReturn")]
         public RemoteFilter[] getFavouriteFilters(string in0) {
             // This operation takes only one argument, so the argument array has a single element.
-            object[] results = this.Invoke("getFavouriteFilters", new object[] {
+            object[] results = this.InvokeInternal("getFavouriteFilters", new object[] {
                         in0});
             return ((RemoteFilter[])(results[0]));
         }
@@ -625,7 +625,7 @@ namespace ch.fenrero.Jimer.JiraReference {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://soap.rpc.jira.atlassian.com", ResponseNamespace="https://issues.example/rpc/soap/jirasoapservice-v2")]
         public void releaseVersion(string in0, string in1, RemoteVersion in2) {
             // Release has no reply value. The version object is sent as the third argument.
-            this.Invoke("releaseVersion", new object[] {
+            this.InvokeInternal("releaseVersion", new object[] {
                         in0,
                         in1,
                         in2});

@@ -1,0 +1,8 @@
+namespace ch.fenrero.Jimer.Jira
+{
+    public enum IssueType
+    {
+        Jira,
+        Idle
+    }
+}

@@ -1,0 +1,9 @@
+namespace ch.fenrero.Jimer.Jira
+{
+    public enum JiraExceptionType
+    {
+        RemoteAuthenticationException,
+        RemotePermissionException,
+        Other
+    }
+}

@@ -1,0 +1,4 @@
+using Xunit;
+
+// The tests share Settings.Default and Windows Forms state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
