@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 
 namespace ch.fenrero.Jimer.Util
@@ -9,6 +10,13 @@ namespace ch.fenrero.Jimer.Util
         /// </summary>
         public static void Launch(string url)
         {
+            // Mono's shell execute does not pass a URL on to the desktop's handler, so on Unix
+            // the URL goes to xdg-open directly.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", url);
+                return;
+            }
             Process.Start(url);
         }
     }

@@ -55,7 +55,7 @@ namespace ch.fenrero.Jimer.View
             // btnOk
             // 
             this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnOk.Location = new System.Drawing.Point(227, 92);
+            this.btnOk.Location = new System.Drawing.Point(297, 92);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(75, 23);
             this.btnOk.Text = "OK";
@@ -64,7 +64,7 @@ namespace ch.fenrero.Jimer.View
             // 
             this.AcceptButton = this.btnOk;
             this.CancelButton = this.btnOk;
-            this.ClientSize = new System.Drawing.Size(314, 127);
+            this.ClientSize = new System.Drawing.Size(384, 127);
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.lblVersion);
             this.Controls.Add(this.lnkHomepage);

@@ -104,7 +104,7 @@ namespace ch.fenrero.Jimer.View
             this.pnlHeader.Controls.Add(this.lblKey);
             this.pnlHeader.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlHeader.Name = "pnlHeader";
-            this.pnlHeader.Size = new System.Drawing.Size(148, 19);
+            this.pnlHeader.Size = new System.Drawing.Size(146, 19);
             // 
             // pbxIcon
             // 
@@ -125,7 +125,7 @@ namespace ch.fenrero.Jimer.View
             // 
             this.btnMenu.ForeColor = System.Drawing.Color.White;
             this.btnMenu.Image = global::ch.fenrero.Jimer.Properties.Resources.Alerts_Dropdown;
-            this.btnMenu.Location = new System.Drawing.Point(110, 0);
+            this.btnMenu.Location = new System.Drawing.Point(108, 0);
             this.btnMenu.Name = "btnMenu";
             this.btnMenu.Size = new System.Drawing.Size(19, 19);
             this.tipSave.SetToolTip(this.btnMenu, "Menü");
@@ -135,7 +135,7 @@ namespace ch.fenrero.Jimer.View
             // 
             this.btnClose.ForeColor = System.Drawing.Color.White;
             this.btnClose.Image = global::ch.fenrero.Jimer.Properties.Resources.close;
-            this.btnClose.Location = new System.Drawing.Point(129, 0);
+            this.btnClose.Location = new System.Drawing.Point(127, 0);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(19, 19);
             this.tipSave.SetToolTip(this.btnClose, "Schliessen");
@@ -150,7 +150,8 @@ namespace ch.fenrero.Jimer.View
             this.BackColor = System.Drawing.Color.White;
             this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Controls.Add(this.pnlHeader);
-            this.Size = new System.Drawing.Size(150, 150);
+            this.MinimumSize = new System.Drawing.Size(148, 148);
+            this.Size = new System.Drawing.Size(148, 148);
             this.pnlHeader.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbxIcon)).EndInit();
             this.ResumeLayout(false);
