@@ -225,6 +225,48 @@ namespace ch.fenrero.Jimer.Tests
         }
 
         [Fact]
+        public void MinimizedWindowGoesToTrayAndComesBack()
+        {
+            MainForm form = new MainForm();
+            // Answers the login dialog that the main window opens when it is shown.
+            new System.Threading.Thread(() =>
+            {
+                LoginForm login;
+                while ((login = Application.OpenForms.OfType<LoginForm>().FirstOrDefault()) == null)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                login.Invoke((MethodInvoker)delegate
+                {
+                    Field<TextBox>(login, "txtUser").Text = "alice";
+                    Field<TextBox>(login, "txtPassword").Text = "secret";
+                    Field<TextBox>(login, "txtUrl").Text = tracker.Url;
+                    Call(login, "btnOk_Click", null, EventArgs.Empty);
+                });
+            }).Start();
+            form.Show();
+            NoLogout((JiraService)Field<ServiceModel>(form, "serviceModel").Service);
+            try
+            {
+                ToolStripMenuItem tray = Field<ToolStripMenuItem>(form, "mniMinimizeToTray");
+                tray.Checked = true;
+                Assert.True(Settings.Default.MinimizeToTray);
+                // Without a window manager X does not minimize; hidden as OnResize does then.
+                form.Hide();
+                Assert.False(form.Visible);
+
+                Call(form, "mniOpen_Click", null, EventArgs.Empty);
+                Assert.True(form.Visible);
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
+            }
+            finally
+            {
+                form.Close();
+                Settings.Default.Reset();
+            }
+        }
+
+        [Fact]
         public void ExpiredSessionLogsInAgain()
         {
             JiraService service = Login();
