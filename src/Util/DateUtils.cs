@@ -142,6 +142,11 @@ namespace ch.fenrero.Jimer.Util {
         /// Retrieves the time since the computer has been started.
         /// </summary>
         public static TimeSpan GetSystemUptime() {
+            // Mono's counter reads 0; Linux keeps the uptime in seconds in /proc/uptime.
+            if(System.IO.File.Exists("/proc/uptime")) {
+                string seconds = System.IO.File.ReadAllText("/proc/uptime").Split(' ')[0];
+                return TimeSpan.FromSeconds(double.Parse(seconds, System.Globalization.CultureInfo.InvariantCulture));
+            }
             var upTime = new System.Diagnostics.PerformanceCounter("System", "System Up Time");
             // The first NextValue of a new counter can return zero, so it is read once and thrown
             // away before the value is used.

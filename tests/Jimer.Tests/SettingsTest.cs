@@ -48,6 +48,9 @@ namespace ch.fenrero.Jimer.Tests
             WorkspaceModel model = new WorkspaceModel(new IdleTimeDetectorModel(settingsModel));
             Assert.Equal(DateTime.Today.AddHours(7), model.StartTime);
 
+            Settings.Default.StartTimeType = (int)StartTimeType.SystemStart;
+            Assert.True(new WorkspaceModel(new IdleTimeDetectorModel(settingsModel)).StartTime < DateTime.Now.AddSeconds(-1));
+
             Settings.Default.Reset();
             AutostartHelper.IsAutoStartEnabled = false;
             Assert.False(AutostartHelper.IsAutoStartEnabled);
