@@ -27,9 +27,6 @@ namespace Jimer
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());
-            // Ends the process at once: under Mono the tracker logout in JiraService's finalizer
-            // blocks the runtime's shutdown for 40 seconds.
-            Environment.Exit(0);
         }
     }
 }
