@@ -68,6 +68,12 @@ namespace ch.fenrero.Jimer.Jira
 
         ~JiraService()
         {
+            // At shutdown Mono runs finalizers after its thread pool has stopped, so the request
+            // would wait until the runtime gives up on the finalizer thread after 40 seconds.
+            if (Environment.HasShutdownStarted)
+            {
+                return;
+            }
             // Errors are swallowed because an exception escaping a finalizer ends the process.
             try
             {
