@@ -1,19 +1,18 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ch.fenrero.Jimer.Jira;
 using ch.fenrero.Jimer.Model;
 using ch.fenrero.Jimer.Properties;
 using ch.fenrero.Jimer.View;
 using Xunit;
+using static ch.fenrero.Jimer.Tests.Reflect;
 
 namespace ch.fenrero.Jimer.Tests
 {
     public class IdleTest : IDisposable
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly IdleTimeDetectorModel detector;
         private readonly WorkspaceModel model;
         private readonly Workspace workspace = new Workspace();
@@ -38,8 +37,8 @@ namespace ch.fenrero.Jimer.Tests
         /// </summary>
         private void ReturnAfterTwoMinutes()
         {
-            typeof(IdleTimeDetectorModel).GetField("lastTick", Private).SetValue(detector, (uint)(Environment.TickCount - 120000));
-            typeof(IdleTimeDetectorModel).GetMethod("timer_Tick", Private).Invoke(detector, new object[] { null, EventArgs.Empty });
+            SetField(detector, "lastTick", (uint)(Environment.TickCount - 120000));
+            Call(detector, "timer_Tick", null, EventArgs.Empty);
         }
 
         [Fact]
@@ -50,8 +49,8 @@ namespace ch.fenrero.Jimer.Tests
             ReturnAfterTwoMinutes();
 
             IdleItem card = workspace.Controls.OfType<IdleItem>().Single();
-            ContextMenuStrip menu = (ContextMenuStrip)typeof(IdleItem).GetField("cmsAssign", Private).GetValue(card);
-            typeof(IdleItem).GetMethod("cmsAssign_Opening", Private).Invoke(card, new object[] { menu, new CancelEventArgs() });
+            ContextMenuStrip menu = Field<ContextMenuStrip>(card, "cmsAssign");
+            Call(card, "cmsAssign_Opening", menu, new CancelEventArgs());
             ToolStripItem entry = menu.Items.Cast<ToolStripItem>().Single(i => i.Tag == issue);
             Assert.Equal("DEMO-1: Summary of DEMO-1", entry.Text);
             card.JiraItem_Click(entry, EventArgs.Empty);
@@ -66,7 +65,7 @@ namespace ch.fenrero.Jimer.Tests
         {
             ReturnAfterTwoMinutes();
             IdleItem card = workspace.Controls.OfType<IdleItem>().Single();
-            typeof(IdleItem).GetMethod("mitRuhezeit_Click", Private).Invoke(card, new object[] { null, EventArgs.Empty });
+            Call(card, "mitRuhezeit_Click", null, EventArgs.Empty);
 
             Assert.InRange(model.BreakTime.TotalSeconds, 119, 122);
             Assert.Empty(model.Issues);

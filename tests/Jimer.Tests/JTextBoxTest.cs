@@ -1,8 +1,8 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using ch.fenrero.Jimer.Controls;
 using Xunit;
+using static ch.fenrero.Jimer.Tests.Reflect;
 
 namespace ch.fenrero.Jimer.Tests
 {
@@ -25,11 +25,10 @@ namespace ch.fenrero.Jimer.Tests
 
         private void Type(string text, char key)
         {
-            typeof(JTextBox).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
-            TextBox inner = (TextBox)typeof(JTextBox).GetField("txtInner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            Call(box, "OnClick", EventArgs.Empty);
+            TextBox inner = Field<TextBox>(box, "txtInner");
             inner.Text = text;
-            typeof(JTextBox).GetMethod("txtInner_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(box, new object[] { inner, new KeyPressEventArgs(key) });
+            Call(box, "txtInner_KeyPress", inner, new KeyPressEventArgs(key));
         }
 
         [Fact]

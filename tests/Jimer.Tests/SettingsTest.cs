@@ -1,21 +1,16 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using ch.fenrero.Jimer.Model;
 using ch.fenrero.Jimer.Properties;
 using ch.fenrero.Jimer.Util;
 using ch.fenrero.Jimer.View;
 using Xunit;
+using static ch.fenrero.Jimer.Tests.Reflect;
 
 namespace ch.fenrero.Jimer.Tests
 {
     public class SettingsTest
     {
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
-
         [Fact]
         public void SavedDialogAppliesAtOnce()
         {
@@ -35,8 +30,7 @@ namespace ch.fenrero.Jimer.Tests
                 Field<RadioButton>(form, "rbtBeginCustom").Checked = true;
                 Field<DateTimePicker>(form, "dtpBeginCustom").Value = DateTime.Today.AddHours(7);
                 Field<CheckBox>(form, "cbxAutostart").Checked = true;
-                typeof(SettingForm).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
 

@@ -15,11 +15,20 @@ namespace ch.fenrero.Jimer.Tests
 
         public TrackerStubFixture()
         {
+            Port = FreePort();
+            Start();
+        }
+
+        /// <summary>
+        /// A port of this machine that nothing listens on.
+        /// </summary>
+        public static int FreePort()
+        {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Start();
+            return port;
         }
 
         public int Port { get; private set; }

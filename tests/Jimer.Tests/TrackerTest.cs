@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using ch.fenrero.Jimer.Jira;
 using ch.fenrero.Jimer.JiraReference;
@@ -11,6 +10,7 @@ using ch.fenrero.Jimer.Properties;
 using ch.fenrero.Jimer.Util;
 using ch.fenrero.Jimer.View;
 using Xunit;
+using static ch.fenrero.Jimer.Tests.Reflect;
 
 namespace ch.fenrero.Jimer.Tests
 {
@@ -19,7 +19,6 @@ namespace ch.fenrero.Jimer.Tests
     /// </summary>
     public class TrackerTest : IClassFixture<TrackerStubFixture>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly TrackerStubFixture tracker;
         private readonly ServiceModel serviceModel = new ServiceModel();
         private readonly WorkspaceModel workspaceModel = new WorkspaceModel(new IdleTimeDetectorModel(new SettingsModel()));
@@ -27,16 +26,6 @@ namespace ch.fenrero.Jimer.Tests
         public TrackerTest(TrackerStubFixture tracker)
         {
             this.tracker = tracker;
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, Private).GetValue(target);
-        }
-
-        private static void Call(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, Private).Invoke(target, args);
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using ch.fenrero.Jimer.Controller;
 using ch.fenrero.Jimer.Jira;
@@ -9,17 +8,13 @@ using ch.fenrero.Jimer.Model;
 using ch.fenrero.Jimer.Properties;
 using ch.fenrero.Jimer.View;
 using Xunit;
+using static ch.fenrero.Jimer.Tests.Reflect;
 
 namespace ch.fenrero.Jimer.Tests
 {
     public class WorkspaceModelTest
     {
         private readonly WorkspaceModel model = new WorkspaceModel(new IdleTimeDetectorModel(new SettingsModel()));
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-        }
 
         [Fact]
         public void DayOverviewShowsTimesAndPauseKeyTogglesBreak()
@@ -38,8 +33,7 @@ namespace ch.fenrero.Jimer.Tests
             Message other = Message.Create(IntPtr.Zero, 0x0100, (IntPtr)Keys.A, IntPtr.Zero);
             Assert.False(keys.PreFilterMessage(ref other));
 
-            MethodInfo refresh = typeof(WorkspaceCentral).GetMethod("workspaceModel_TimerRefresh", BindingFlags.NonPublic | BindingFlags.Instance);
-            refresh.Invoke(central, new object[] { null, EventArgs.Empty });
+            Call(central, "workspaceModel_TimerRefresh", null, EventArgs.Empty);
             Label unassigned = Field<Label>(central, "lblNichtZugewiesenValue");
             Assert.Equal("02:00:00", Field<Label>(central, "lblRapportiertValue").Text);
             Assert.StartsWith("-00:59:5", unassigned.Text);
