@@ -66,8 +66,8 @@ namespace ch.fenrero.Jimer.Model {
             // dwTime is a tick count in milliseconds; the call needs cbSize set first.
             GetLastInputInfo( ref lastInputInfo );
 
-            // calculate time of inactivity
-            long elapsed_time = Environment.TickCount - lastTick;
+            // calculate time of inactivity, unsigned like dwTime so that it survives the wrap
+            long elapsed_time = (uint)Environment.TickCount - lastTick;
 
             // user returns from idel time
             if ( lastTick > 0 && lastInputInfo.dwTime != lastTick && elapsed_time > threshold ) {

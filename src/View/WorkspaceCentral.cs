@@ -78,7 +78,7 @@ namespace ch.fenrero.Jimer.View
             catch (Exception)
             {
                 MessageBox.Show("Ihre Eingabe entspricht nicht dem gewünschten Format!");
-                txtStart.Focus();
+                txtPause.Focus();
             }
         }
 

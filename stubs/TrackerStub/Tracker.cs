@@ -150,13 +150,13 @@ namespace TrackerStub
             return Issues.Where(i => filter.Criteria.All(c => i.Field(c.Key) == c.Value)).ToList();
         }
 
-        // An issue matches when every word occurs in its key, summary or description.
+        // An issue matches when every word occurs in its summary or description (not its key).
         public List<Issue> TextSearch(string terms)
         {
             string[] words = (terms ?? "").ToLowerInvariant().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
             return Issues.Where(i =>
             {
-                string text = (i.Key + " " + i.Summary + " " + i.Description).ToLowerInvariant();
+                string text = (i.Summary + " " + i.Description).ToLowerInvariant();
                 return words.All(w => text.Contains(w));
             }).ToList();
         }
