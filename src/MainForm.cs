@@ -108,6 +108,9 @@ namespace ch.fenrero.Jimer
 			if (disposing && (components != null))
 			{
 				components.Dispose();
+				// Mono's NotifyIcon(IContainer) does not join the container; undisposed, its
+				// finalizer would reach the tray after the X connection is gone.
+				nicJimer.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -607,12 +610,17 @@ namespace ch.fenrero.Jimer
 			OpenFromTray();
 		}
 
+		private bool isOpeningFromTray;
+
 		// Oeffnet Jimer von Tray Menu
 		private void OpenFromTray()
 		{
+			// Mono raises OnResize from Visible = true while the form is still minimized.
+			isOpeningFromTray = true;
 			Visible = true;
 			ShowInTaskbar = true;
 			WindowState = FormWindowState.Normal;
+			isOpeningFromTray = false;
 			Focus();
 			BringToFront();
 			// Focus and BringToFront alone may not activate a window from the tray, so the Win32
@@ -626,7 +634,7 @@ namespace ch.fenrero.Jimer
 
 			// Hiding while minimized leaves only the tray icon; OpenFromTray reverses this by
 			// showing the form and restoring the taskbar entry.
-			if (WindowState == FormWindowState.Minimized && Settings.Default.MinimizeToTray)
+			if (WindowState == FormWindowState.Minimized && Settings.Default.MinimizeToTray && !isOpeningFromTray)
 				Hide();
 		}
 

@@ -10,7 +10,7 @@ namespace ch.fenrero.Jimer.Tests
     /// </summary>
     public class StartTest
     {
-        private static string Run(string command, string arguments)
+        internal static string Run(string command, string arguments)
         {
             ProcessStartInfo start = new ProcessStartInfo(command, arguments);
             start.UseShellExecute = false;

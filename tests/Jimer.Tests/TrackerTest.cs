@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -102,7 +103,7 @@ namespace ch.fenrero.Jimer.Tests
 
             text.Text = "demo-1";
             Call(view, "txtSearch_KeyPress", text, new KeyPressEventArgs((char)Keys.Enter));
-            Assert.Equal("DEMO-1", list.Items[0].Text);
+            Assert.Equal(new[] { "DEMO-1" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
         [Fact]
@@ -213,9 +214,25 @@ namespace ch.fenrero.Jimer.Tests
             Assert.Equal(TimeSpan.Zero, issue.ConsumedTime);
         }
 
+        /// <summary>
+        /// Lets the form handle its window events until the condition holds or 10 seconds pass.
+        /// </summary>
+        private static bool Until(Func<bool> condition)
+        {
+            for (int i = 0; i < 200 && !condition(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return condition();
+        }
+
         [Fact]
         public void MinimizedWindowGoesToTrayAndComesBack()
         {
+            // X minimizes a window only under a window manager.
+            Process windowManager = Process.Start("openbox");
+            StartTest.Run("xdotool", "search --sync --class openbox");
             MainForm form = new MainForm();
             // Answers the login dialog that the main window opens when it is shown.
             new System.Threading.Thread(() =>
@@ -237,21 +254,19 @@ namespace ch.fenrero.Jimer.Tests
             NoLogout((JiraService)Field<ServiceModel>(form, "serviceModel").Service);
             try
             {
-                ToolStripMenuItem tray = Field<ToolStripMenuItem>(form, "mniMinimizeToTray");
-                tray.Checked = true;
-                Assert.True(Settings.Default.MinimizeToTray);
-                // Without a window manager X does not minimize; hidden as OnResize does then.
-                form.Hide();
-                Assert.False(form.Visible);
+                Field<ToolStripMenuItem>(form, "mniMinimizeToTray").Checked = true;
+                form.WindowState = FormWindowState.Minimized;
+                Assert.True(Until(() => !form.Visible));
 
                 Call(form, "mniOpen_Click", null, EventArgs.Empty);
+                Assert.True(Until(() => form.WindowState == FormWindowState.Normal));
                 Assert.True(form.Visible);
-                Assert.Equal(FormWindowState.Normal, form.WindowState);
             }
             finally
             {
                 form.Close();
                 Settings.Default.Reset();
+                windowManager.Kill();
             }
         }
 
