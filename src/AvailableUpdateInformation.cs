@@ -20,8 +20,16 @@ namespace ch.fenrero.Jimer
         {
             get
             {
-                // All four parts must be non-negative or the constructor throws. For example, a
-                // Version 1.2 stores Build and Revision as -1.
+                // A Version 1.2 stores Build and Revision as -1, which the four-part constructor
+                // refuses, so the parts left out are left out again.
+                if (this.build < 0)
+                {
+                    return new Version(this.major, this.minor);
+                }
+                if (this.revision < 0)
+                {
+                    return new Version(this.major, this.minor, this.build);
+                }
                 return new Version(this.major, this.minor, this.build, this.revision);
             }
             set

@@ -591,8 +591,10 @@ namespace ch.fenrero.Jimer
 
         private void mniAbout_Click(object sender, EventArgs e)
 		{
-			AboutJimer aboutJimer = new AboutJimer();
-			aboutJimer.ShowDialog();
+			using (AboutJimer aboutJimer = new AboutJimer())
+			{
+				aboutJimer.ShowDialog();
+			}
 		}
 
 		private void mitDokumentation_Click(object sender, EventArgs e)
@@ -674,8 +676,10 @@ namespace ch.fenrero.Jimer
 
 		private void mniSettings_Click(object sender, EventArgs e)
 		{
-			SettingForm settingForm = new SettingForm();
-			settingForm.ShowDialog();
+			using (SettingForm settingForm = new SettingForm())
+			{
+				settingForm.ShowDialog();
+			}
 		}
 
 		// Abwesenheit gemeldet

@@ -27,17 +27,19 @@ namespace ch.fenrero.Jimer {
         public static AvailableUpdateInformation IsUpdateAviable() {
             try {
                 
-                WebClient client = new WebClient();
-                client.Encoding = Encoding.UTF8;
-                try {
-                    // Uses the system proxy with the logged-on user's credentials; if that setup
-                    // throws, the download is still tried.
-                    client.Proxy = WebRequest.DefaultWebProxy;
-                    client.Proxy.Credentials = CredentialCache.DefaultNetworkCredentials;
-                } catch {
-                    // don't care
+                String content;
+                using ( WebClient client = new WebClient() ) {
+                    client.Encoding = Encoding.UTF8;
+                    try {
+                        // Uses the system proxy with the logged-on user's credentials; if that
+                        // setup throws, the download is still tried.
+                        client.Proxy = WebRequest.DefaultWebProxy;
+                        client.Proxy.Credentials = CredentialCache.DefaultNetworkCredentials;
+                    } catch {
+                        // don't care
+                    }
+                    content = client.DownloadString( Settings.Default.UpdateCheckUrl );
                 }
-                String content = client.DownloadString( Settings.Default.UpdateCheckUrl );
                 AvailableUpdateInformation info = (AvailableUpdateInformation)SimpleSerializer.XmlToObject( content, typeof( AvailableUpdateInformation ) );
 
                 // GetCallingAssembly gives the assembly of the method that called this one, so the

@@ -22,7 +22,9 @@ namespace ch.fenrero.Jimer.Controls {
             if(this.isMouseOver) {
                 // The border is one pixel inside the bounds, because a rectangle of full Width by
                 // Height would lose its right and bottom edges.
-                graphics.DrawRectangle(new Pen(this.ForeColor), 0, 0, Width - 1, Height - 1);
+                using(Pen pen = new Pen(this.ForeColor)) {
+                    graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
+                }
             }
         }
 

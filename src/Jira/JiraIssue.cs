@@ -141,8 +141,10 @@ namespace ch.fenrero.Jimer.Jira {
             startTime = DateTime.Now;
             consumedTime = TimeSpan.Zero;
 
-            // add the saved worklog to the cache
-            worklogs.Add( remoteWorklog );
+            // add the saved worklog to the cache; a cache not read yet fetches it with the rest
+            if ( worklogs != null ) {
+                worklogs.Add( remoteWorklog );
+            }
 
             return remoteWorklog;
         }

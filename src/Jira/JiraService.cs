@@ -63,6 +63,7 @@ namespace ch.fenrero.Jimer.Jira
 
         public JiraService(JiraConnectionInfo connectionInfo)
         {
+            this.connectionInfo = connectionInfo;
             Login(connectionInfo);
         }
 
@@ -126,7 +127,7 @@ namespace ch.fenrero.Jimer.Jira
 
         public JiraIssue[] getIssuesFromFilterWithLimit(string filterId, int offset, int maxNumResults)
         {
-            RemoteIssue[] issues = service.getIssuesFromFilter(Token, filterId);
+            RemoteIssue[] issues = service.getIssuesFromFilterWithLimit(Token, filterId, offset, maxNumResults);
             return CreateJiraIssues(issues);
         }
 

@@ -147,11 +147,12 @@ namespace ch.fenrero.Jimer.Util {
                 string seconds = System.IO.File.ReadAllText("/proc/uptime").Split(' ')[0];
                 return TimeSpan.FromSeconds(double.Parse(seconds, System.Globalization.CultureInfo.InvariantCulture));
             }
-            var upTime = new System.Diagnostics.PerformanceCounter("System", "System Up Time");
-            // The first NextValue of a new counter can return zero, so it is read once and thrown
-            // away before the value is used.
-            upTime.NextValue();
-            return TimeSpan.FromSeconds(upTime.NextValue());
+            using(var upTime = new System.Diagnostics.PerformanceCounter("System", "System Up Time")) {
+                // The first NextValue of a new counter can return zero, so it is read once and
+                // thrown away before the value is used.
+                upTime.NextValue();
+                return TimeSpan.FromSeconds(upTime.NextValue());
+            }
         }
 
         /// <summary>

@@ -15,8 +15,8 @@ namespace ch.fenrero.Jimer.Util
                 return "";
             }
 
-            // With no type given, Object is used.
-            XmlSerializer serializer = new XmlSerializer(objectTyp == null ? typeof(Object) : objectTyp);
+            // With no type given, the object's own type is used.
+            XmlSerializer serializer = new XmlSerializer(objectTyp == null ? o.GetType() : objectTyp);
 
             StringBuilder sb = new StringBuilder();
             StringWriter writer = new StringWriter(sb);

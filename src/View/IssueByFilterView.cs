@@ -82,6 +82,7 @@ namespace ch.fenrero.Jimer.View {
             }
             if ( newValue != null ) {
                 newValue.ServiceChangedEvent += serviceModel_ServiceChangedEvent;
+                serviceModel_ServiceChangedEvent( newValue.Service );
             }
         }
 

@@ -48,7 +48,7 @@ namespace ch.fenrero.Jimer.View
             {
                 if (workspaceModel != value)
                 {
-                    WorkspaceModel oldValue = value;
+                    WorkspaceModel oldValue = workspaceModel;
                     this.workspaceModel = value;
                     OnWorkspaceModelChanged(oldValue, value);
                 }

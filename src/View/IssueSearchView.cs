@@ -105,7 +105,8 @@ namespace ch.fenrero.Jimer.View {
         }
 
         /// <summary>
-        /// Re-subscribes so that only the current model's service changes toggle this view.
+        /// Re-subscribes so that only the current model's service changes toggle this view, and
+        /// takes on the state of the new model's service at once.
         /// </summary>
         protected override void OnServiceModelChanged(ch.fenrero.Jimer.Model.ServiceModel oldValue, ch.fenrero.Jimer.Model.ServiceModel newValue) {
             if ( oldValue != null ) {
@@ -113,6 +114,7 @@ namespace ch.fenrero.Jimer.View {
             }
             if ( newValue != null ) {
                 newValue.ServiceChangedEvent += serviceModel_ServiceChangedEvent;
+                serviceModel_ServiceChangedEvent( newValue.Service );
             }
         }
 

@@ -65,6 +65,7 @@ namespace ch.fenrero.Jimer.View
 
             this.issue.Started -= new SimpleEventHandler(issue_Started);
             this.issue.Stopped -= new SimpleEventHandler(issue_Stopped);
+            this.issue.ConsumedTimeChanged -= new SimpleEventHandler(issue_ConsumedTimeChanged);
         }
 
         private void UpdateDisplay()

@@ -122,8 +122,11 @@ namespace TrackerStub
                         Bean("item", "ns1:RemoteFilter", Field("id", "xsd:string", f.Id), Field("name", "xsd:string", f.Name))));
                 case "getIssueCountForFilter":
                     return Field(ret, "xsd:long", tracker.IssuesFromFilter(Arg(call, 1)).Count.ToString());
-                case "getIssuesFromFilter":
-                    return Array(ret, "ns1:RemoteIssue", tracker.IssuesFromFilter(Arg(call, 1)).Select(i => IssueBean("item", i)));
+                case "getIssuesFromFilterWithLimit":
+                    // A negative maximum, as the program sends, sets no limit.
+                    int max = int.Parse(Arg(call, 3));
+                    return Array(ret, "ns1:RemoteIssue", tracker.IssuesFromFilter(Arg(call, 1)).Skip(int.Parse(Arg(call, 2)))
+                        .Take(max < 0 ? int.MaxValue : max).Select(i => IssueBean("item", i)));
                 case "getIssuesFromTextSearch":
                     return Array(ret, "ns1:RemoteIssue", tracker.TextSearch(Arg(call, 1)).Select(i => IssueBean("item", i)));
                 case "getIssue":

@@ -184,6 +184,12 @@ namespace ch.fenrero.Jimer.Tests
             RemoteWorklog[] stored = Login().getWorklogs("DEMO-1");
             Assert.Equal(new long[] { 1800, 1200, 600 }, stored.Select(w => w.timeSpentInSeconds));
             Assert.All(stored, w => Assert.Equal("alice", w.author));
+
+            // Booked before its worklogs were ever read.
+            JiraIssue fresh = Login().getIssue("OPS-2");
+            fresh.ConsumedTime = TimeSpan.FromMinutes(15);
+            fresh.SaveWorklog("work", WorklogActionType.RetainRemainingEstimate, null);
+            Assert.Equal(new long[] { 900 }, fresh.Worklogs.Select(w => w.timeSpentInSeconds));
         }
 
         [Fact]
@@ -273,7 +279,7 @@ namespace ch.fenrero.Jimer.Tests
         [Fact]
         public void ExpiredSessionLogsInAgain()
         {
-            JiraService service = Login();
+            JiraService service = NoLogout(new JiraService(new JiraConnectionInfo("alice", "secret", tracker.Url)));
             string token = service.Token;
             tracker.Restart();
             Assert.Equal("DEMO-2", service.getIssue("DEMO-2").Key);

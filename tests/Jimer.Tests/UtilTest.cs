@@ -57,6 +57,11 @@ namespace ch.fenrero.Jimer.Tests
             Assert.Equal("", SimpleSerializer.ObjectToXml(null, typeof(AvailableUpdateInformation)));
             Assert.Null(SimpleSerializer.XmlToObject("  ", typeof(AvailableUpdateInformation)));
             Assert.Null(SimpleSerializer.XmlToObject("<nope", typeof(AvailableUpdateInformation)));
+
+            // A feed version with two parts, written with no type given.
+            info.AvailableVersion = new Version(2, 2);
+            back = (AvailableUpdateInformation)SimpleSerializer.XmlToObject(SimpleSerializer.ObjectToXml(info, null), typeof(AvailableUpdateInformation));
+            Assert.Equal(new Version(2, 2), back.AvailableVersion);
         }
 
         [Fact]
